@@ -68,11 +68,11 @@ namespace AppLoginSer1
             return base.Channel.GetcartgogoAsync(strs);
         }
 
-        public System.Threading.Tasks.Task<string> LskjtWLTS_DaruSharuAsync(string serIp, string serDb, string serUs, string serPsw, string loginId,
+        public System.Threading.Tasks.Task<string> LskjtWLTS_JalreDexAsync(string serIp, string serDb, string serUs, string serPsw, string loginId,
         string mobileNo, string eDate, string orderNo,string tranNo,double amountAdd,double amountLess,string Remark,string Remark1,string Remark2,
         string Remark3,string Remark4,int wlType)
         {
-            return base.Channel.LskjtWLTS_DaruSharuAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo, eDate, orderNo, tranNo, amountAdd, amountLess, Remark, Remark1, Remark2, Remark3, Remark4, wlType);
+            return base.Channel.LskjtWLTS_JalreDexAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo, eDate, orderNo, tranNo, amountAdd, amountLess, Remark, Remark1, Remark2, Remark3, Remark4, wlType);
         }
 
         public System.Threading.Tasks.Task<string> LskjtWLTS_GoGoAsync(string strs)
@@ -85,17 +85,17 @@ namespace AppLoginSer1
             return base.Channel.Mygogoupi_initiatedAsync(strs);
         }
 
-        public System.Threading.Tasks.Task<string> LskjtBalanceNew_DaruSharuAsync(string serIp, string serDb, string serUs, string serPsw,
+        public System.Threading.Tasks.Task<string> LskjtBalanceNew_JalreDexAsync(string serIp, string serDb, string serUs, string serPsw,
         string loginId, string mobileNo, string verCode)
         {
-            return base.Channel.LskjtBalanceNew_DaruSharuAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo, verCode);
+            return base.Channel.LskjtBalanceNew_JalreDexAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo, verCode);
         }
 
-        public System.Threading.Tasks.Task<string> LskjtBalanceOrder_DaruSharuAsync(string serIp, string serDb, string serUs, string serPsw,
+        public System.Threading.Tasks.Task<string> LskjtBalanceOrder_JalreDexAsync(string serIp, string serDb, string serUs, string serPsw,
         string loginId, string mobileNo, double amount, double convFee, string remark1, string remark2, string remark3, string remark4, string verCode,
         string km, int prime)
         {
-            return base.Channel.LskjtBalanceOrder_DaruSharuAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo, amount, convFee, remark1, remark2, remark3, remark4, verCode, km, prime);
+            return base.Channel.LskjtBalanceOrder_JalreDexAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo, amount, convFee, remark1, remark2, remark3, remark4, verCode, km, prime);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -112,24 +112,24 @@ namespace AppLoginSer1
             return ((appLoginSer1Soap)(this)).LskjtStatement_gogoAsync(inValue);
         }
 
-        public System.Threading.Tasks.Task<ArrayOfXElement> LskjtCode_DaruSharuAsync(string serIp, string serDb, string serUs, string serPsw, string loginId,
+        public System.Threading.Tasks.Task<ArrayOfXElement> LskjtCode_JalreDexAsync(string serIp, string serDb, string serUs, string serPsw, string loginId,
         string mobileNo, string eDate, string icode, double amount, double orderamount, string Remark, string Remark1, string Remark2, string Remark3,
         string Remark4, int wlType)
         {
-            return base.Channel.LskjtCode_DaruSharuAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo, eDate, icode, amount, orderamount, Remark, Remark1, Remark2, Remark3, Remark4, wlType);
+            return base.Channel.LskjtCode_JalreDexAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo, eDate, icode, amount, orderamount, Remark, Remark1, Remark2, Remark3, Remark4, wlType);
         }
 
-        public System.Threading.Tasks.Task<ArrayOfXElement> LskjtCodeValid_DaruSharuAsync(string serIp, string serDb, string serUs, string serPsw,
+        public System.Threading.Tasks.Task<ArrayOfXElement> LskjtCodeValid_JalreDexAsync(string serIp, string serDb, string serUs, string serPsw,
         string loginId, string promocode, string mobileNo, string eDate, string icode, double amount, double orderamount, string Remark, string Remark1,
         string Remark2, string Remark3, string Remark4, int wlType)
         {
-            return base.Channel.LskjtCodeValid_DaruSharuAsync(serIp, serDb, serUs, serPsw, loginId, promocode, mobileNo, eDate, icode, amount, orderamount, Remark, Remark1, Remark2, Remark3, Remark4, wlType);
+            return base.Channel.LskjtCodeValid_JalreDexAsync(serIp, serDb, serUs, serPsw, loginId, promocode, mobileNo, eDate, icode, amount, orderamount, Remark, Remark1, Remark2, Remark3, Remark4, wlType);
         }
 
-        public System.Threading.Tasks.Task<ArrayOfXElement> LskjtStores_DaruSharuAsync(string serIp, string serDb, string serUs, string serPsw, string loginId,
+        public System.Threading.Tasks.Task<ArrayOfXElement> LskjtStores_JalreDexAsync(string serIp, string serDb, string serUs, string serPsw, string loginId,
         string Remark, string Remark1, string Remark2, string Remark3, string Remark4, int wlType)
         {
-            return base.Channel.LskjtStores_DaruSharuAsync(serIp, serDb, serUs, serPsw, loginId, Remark, Remark1, Remark2, Remark3, Remark4, wlType);
+            return base.Channel.LskjtStores_JalreDexAsync(serIp, serDb, serUs, serPsw, loginId, Remark, Remark1, Remark2, Remark3, Remark4, wlType);
         }
 
         public System.Threading.Tasks.Task<ArrayOfXElement> LskjtStores_GoGoAsync(string strs)
@@ -137,9 +137,9 @@ namespace AppLoginSer1
             return base.Channel.LskjtStores_GoGoAsync(strs);
         }
 
-        public System.Threading.Tasks.Task<string> LskjtDelevery_DaruSharuAsync(string km, double amount, int prime)
+        public System.Threading.Tasks.Task<string> LskjtDelevery_JalreDexAsync(string km, double amount, int prime)
         {
-            return base.Channel.LskjtDelevery_DaruSharuAsync(km, amount, prime);
+            return base.Channel.LskjtDelevery_JalreDexAsync(km, amount, prime);
         }
 
         public System.Threading.Tasks.Task<ArrayOfXElement> LskjtPromoApply_GoGoAsync(string strs)
@@ -152,9 +152,9 @@ namespace AppLoginSer1
             return base.Channel.SetDiscountStructureGogoAsync(strs);
         }
 
-        public System.Threading.Tasks.Task<string> GetDiscountStructureGogo_BachatNetworkAsync(string strs)
+        public System.Threading.Tasks.Task<string> GetDiscountStructureGogo_WeldaLioAsync(string strs)
         {
-            return base.Channel.GetDiscountStructureGogo_BachatNetworkAsync(strs);
+            return base.Channel.GetDiscountStructureGogo_WeldaLioAsync(strs);
         }
 
         public System.Threading.Tasks.Task<string> SetItemEnableGogoAsync(string strs)
@@ -473,14 +473,14 @@ namespace AppLoginSer1
             return base.Channel.Insert_NewBusinessfromAppAsync(myJson);
         }
 
-        public System.Threading.Tasks.Task<ArrayOfXElement> Get_BachatNetworkCustomerInfoAsync(string strs)
+        public System.Threading.Tasks.Task<ArrayOfXElement> Get_WeldaLioCustomerInfoAsync(string strs)
         {
-            return base.Channel.Get_BachatNetworkCustomerInfoAsync(strs);
+            return base.Channel.Get_WeldaLioCustomerInfoAsync(strs);
         }
 
-        public System.Threading.Tasks.Task<string> Update_BachatNetworkBillingAsync(string strs)
+        public System.Threading.Tasks.Task<string> Update_WeldaLioBillingAsync(string strs)
         {
-            return base.Channel.Update_BachatNetworkBillingAsync(strs);
+            return base.Channel.Update_WeldaLioBillingAsync(strs);
         }
 
         public System.Threading.Tasks.Task<string> OnlineConvertTransactionAsync(string serIp, string serDb, string serUs, string serPsw, string loginId, string branch, string voucher)
@@ -790,23 +790,23 @@ namespace AppLoginSer1
             return base.Channel.GetLskjtconusAsync(mystr);
         }
 
-        public System.Threading.Tasks.Task<ArrayOfXElement> LoginDaruSharuAsync(string mobileno, string dvcid, string info1)
+        public System.Threading.Tasks.Task<ArrayOfXElement> LoginJalreDexAsync(string mobileno, string dvcid, string info1)
         {
-            return base.Channel.LoginDaruSharuAsync(mobileno, dvcid, info1);
+            return base.Channel.LoginJalreDexAsync(mobileno, dvcid, info1);
         }
 
-        public System.Threading.Tasks.Task<string> LskjtBalance_DaruSharuAsync(string serIp, string serDb, string serUs, string serPsw, string loginId,
+        public System.Threading.Tasks.Task<string> LskjtBalance_JalreDexAsync(string serIp, string serDb, string serUs, string serPsw, string loginId,
         string mobileNo)
         {
-            return base.Channel.LskjtBalance_DaruSharuAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo);
+            return base.Channel.LskjtBalance_JalreDexAsync(serIp, serDb, serUs, serPsw, loginId, mobileNo);
         }
 
-        public System.Threading.Tasks.Task<string> UpdateMainFile_Cart_DaruSharu_OldAsync(string serIp, string serDb, string serUs, string serPsw,
+        public System.Threading.Tasks.Task<string> UpdateMainFile_Cart_JalreDex_OldAsync(string serIp, string serDb, string serUs, string serPsw,
         string loginId, string branch, string custId, string eDate, string orderNo, string custName,
         string custMobile, string custAdd, string custEmail, string storeName, string Remark, string Remark1, string Remark2, string Remark3,
         string Remark4, string itemsDetail)
         {
-            return base.Channel.UpdateMainFile_Cart_DaruSharu_OldAsync(serIp, serDb, serUs, serPsw, loginId, branch, custId, eDate, orderNo, custName, custMobile, custAdd, custEmail, storeName, Remark, Remark1, Remark2, Remark3, Remark4, itemsDetail);
+            return base.Channel.UpdateMainFile_Cart_JalreDex_OldAsync(serIp, serDb, serUs, serPsw, loginId, branch, custId, eDate, orderNo, custName, custMobile, custAdd, custEmail, storeName, Remark, Remark1, Remark2, Remark3, Remark4, itemsDetail);
         }
 
         public System.Threading.Tasks.Task<string> GetGoGoReferEarnMessageAsync(string sts)
@@ -847,30 +847,30 @@ namespace AppLoginSer1
             return ((appLoginSer1Soap)(this)).SetgogopayCardStatusAsync(inValue);
         }
 
-        public System.Threading.Tasks.Task<string> KOTPSendDaruSharuAsync(string mobileno, string kot)
+        public System.Threading.Tasks.Task<string> KOTPSendJalreDexAsync(string mobileno, string kot)
         {
-            return base.Channel.KOTPSendDaruSharuAsync(mobileno, kot);
+            return base.Channel.KOTPSendJalreDexAsync(mobileno, kot);
         }
 
-        public System.Threading.Tasks.Task<ArrayOfXElement> RegisterDaruSharuAsync(string mobileno, string dvcid, string dob, string info1, string info2, string info3,
+        public System.Threading.Tasks.Task<ArrayOfXElement> RegisterJalreDexAsync(string mobileno, string dvcid, string dob, string info1, string info2, string info3,
         string info4)
         {
-            return base.Channel.RegisterDaruSharuAsync(mobileno, dvcid, dob, info1, info2, info3, info4);
+            return base.Channel.RegisterJalreDexAsync(mobileno, dvcid, dob, info1, info2, info3, info4);
         }
 
-        public System.Threading.Tasks.Task<string> fbDaruSharuAsync(string mobileno, string dvcid, string fbid)
+        public System.Threading.Tasks.Task<string> fbJalreDexAsync(string mobileno, string dvcid, string fbid)
         {
-            return base.Channel.fbDaruSharuAsync(mobileno, dvcid, fbid);
+            return base.Channel.fbJalreDexAsync(mobileno, dvcid, fbid);
         }
 
-        public System.Threading.Tasks.Task<ArrayOfXElement> UpdateProfileDaruSharuAsync(string strs)
+        public System.Threading.Tasks.Task<ArrayOfXElement> UpdateProfileJalreDexAsync(string strs)
         {
-            return base.Channel.UpdateProfileDaruSharuAsync(strs);
+            return base.Channel.UpdateProfileJalreDexAsync(strs);
         }
 
-        public System.Threading.Tasks.Task<ArrayOfXElement> LoginDaruSharuNewAsync(string mobileno, string dvcid, string info1, string verCode)
+        public System.Threading.Tasks.Task<ArrayOfXElement> LoginJalreDexNewAsync(string mobileno, string dvcid, string info1, string verCode)
         {
-            return base.Channel.LoginDaruSharuNewAsync(mobileno, dvcid, info1, verCode);
+            return base.Channel.LoginJalreDexNewAsync(mobileno, dvcid, info1, verCode);
         }
 
         public System.Threading.Tasks.Task<ArrayOfXElement> GetDetailByQrCodeAsync(string myJson)
@@ -908,12 +908,12 @@ namespace AppLoginSer1
             return base.Channel.GetCardDetails_EnrollAsync(myJson);
         }
 
-        public System.Threading.Tasks.Task<string> UpdateMainFile_CartNew_DaruSharuAsync(string serIp, string serDb, string serUs, string serPsw,
+        public System.Threading.Tasks.Task<string> UpdateMainFile_CartNew_JalreDexAsync(string serIp, string serDb, string serUs, string serPsw,
         string loginId, string branch, string custId, string eDate, string orderNo, string custName, string custMobile, string custAdd, string custEmail,
         string storeName, string Remark, string Remark1, string Remark2, string Remark3, string Remark4, string itemsDetail, double amountAdd,
         double amountLessWallet, double amountLessCashBack, string Remr, string Remr1, string Remr2, string Remr3, string Remr4)
         {
-            return base.Channel.UpdateMainFile_CartNew_DaruSharuAsync(serIp, serDb, serUs, serPsw, loginId, branch, custId, eDate, orderNo, custName, custMobile, custAdd, custEmail, storeName, Remark, Remark1, Remark2, Remark3, Remark4, itemsDetail, amountAdd, amountLessWallet, amountLessCashBack, Remr, Remr1, Remr2, Remr3, Remr4);
+            return base.Channel.UpdateMainFile_CartNew_JalreDexAsync(serIp, serDb, serUs, serPsw, loginId, branch, custId, eDate, orderNo, custName, custMobile, custAdd, custEmail, storeName, Remark, Remark1, Remark2, Remark3, Remark4, itemsDetail, amountAdd, amountLessWallet, amountLessCashBack, Remr, Remr1, Remr2, Remr3, Remr4);
         }
 
         public System.Threading.Tasks.Task<string> UploadFinalOrder_GoGoAsync(string strs)

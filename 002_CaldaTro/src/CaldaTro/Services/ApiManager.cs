@@ -3,7 +3,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CaldaTro.Models.ApiModels;
+using static CaldaTro.Models.ApiModels;
 
 
 namespace CaldaTro.Services

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using System.Linq;
 using System.Xml.Linq;
 using Newtonsoft.Json;
-using CaldaTro.Models.PrintInventoryVoucherModel;
+using static CaldaTro.Models.PrintInventoryVoucherModel;
 
 namespace CaldaTro.Services
 {

@@ -614,7 +614,7 @@ namespace CaldaTro.Services
                                     set.SendSmsAutoResaving = SafeMid(mf8, 174, 1);
                                     set.CustomerNameMobileShowInAppSales = SafeMid(mf8, 175, 1);
                                     set.GSTcompositionPurchase = SafeMid(mf8, 176, 1);
-                                    set.ExportSalesAlmeviaMall = SafeMid(mf8, 177, 1);
+                                    set.ExportSalesMirajMall = SafeMid(mf8, 177, 1);
                                     set.ItemDiscountShowInPOS = SafeMid(mf8, 178, 1);
                                     set.ShoeDistributorsWorking = SafeMid(mf8, 179, 1);
                                     set.OtherAddLess1Negative = SafeMid(mf8, 180, 1);
