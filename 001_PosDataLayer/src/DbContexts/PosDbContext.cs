@@ -9,6 +9,23 @@ namespace PosDataLayer.DbContexts
     /// </summary>
     public class PosDbContext : DbContext
     {
+        /// <summary>
+        /// The parameterless constructor leaves every option to OnConfiguring, which uses the
+        /// built-in default.
+        /// </summary>
+        public PosDbContext()
+        {
+        }
+
+        /// <summary>
+        /// With this constructor the caller's options decide the provider and connection. If they
+        /// already name a provider, OnConfiguring changes nothing.
+        /// </summary>
+        public PosDbContext(DbContextOptions<PosDbContext> options)
+            : base(options)
+        {
+        }
+
         public DbSet<Mdi> Mdis { get; set; }
         public DbSet<Di> Dis { get; set; }
         public DbSet<Voucher> Vouchers { get; set; }
@@ -34,6 +51,7 @@ namespace PosDataLayer.DbContexts
             modelBuilder.Entity<Ledgername>().HasKey(l => l.Id);
             // Items are keyed by Code, so a duplicate code conflicts on insert.
             modelBuilder.Entity<Item>().HasKey(i => i.Code);
+            modelBuilder.Entity<Voucher>().HasNoKey();
         }
     }
 }

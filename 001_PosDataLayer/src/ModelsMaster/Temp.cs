@@ -1,3 +1,5 @@
+#nullable disable
+
 namespace PosDataLayer.ModelsMaster
 {
     /// <summary>

@@ -1,3 +1,5 @@
+#nullable disable
+
 namespace PosDataLayer.ModelsTrans;
 
 public partial class PucDetail

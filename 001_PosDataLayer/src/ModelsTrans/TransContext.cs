@@ -318,12 +318,25 @@ public partial class TransContext : DbContext
     public virtual DbSet<WaterMasterBill> WaterMasterBills { get; set; }
 
     /// <summary>
-    /// This static field is shared by every TransContext in the process, and each new context reads
-    /// it when it is first configured. Changing it affects contexts configured afterwards, not ones
-    /// already in use. It is neither locked nor volatile, so it should be set before contexts are
-    /// created on other threads.
+    /// Shared by every context instance and starts empty, so it must be assigned before any
+    /// context opens a connection.
     /// </summary>
-    public static string CurrentConnectionString;
+    public static string CurrentConnectionString = "";
+
+    /// <summary>
+    /// Most tables have no column that EF Core takes for a key by convention; those entity types
+    /// are keyless, so their sets are read-only.
+    /// </summary>
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
+        foreach (var entityType in modelBuilder.Model.GetEntityTypes())
+        {
+            if (entityType.FindPrimaryKey() == null)
+            {
+                modelBuilder.Entity(entityType.ClrType).HasNoKey();
+            }
+        }
+    }
 
     /// <summary>
     /// Picks the SQL Server connection only when the caller supplied no provider. The check on
