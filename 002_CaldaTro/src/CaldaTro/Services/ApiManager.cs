@@ -14,7 +14,7 @@ namespace CaldaTro.Services
     /// </summary>
     public class ApiManager
     {
-        private const string ServiceUrl = "https://api.welsavel.example/v1/apps/apploginser1.asmx";
+        public static string ServiceUrl = "https://api.welsavel.example/v1/apps/apploginser1.asmx";
         /// <summary>
         /// One shared client for all instances, so repeated calls reuse connections instead of
         /// opening a new socket each time.

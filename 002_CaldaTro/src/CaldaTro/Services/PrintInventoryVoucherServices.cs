@@ -15,7 +15,7 @@ namespace CaldaTro.Services
     /// </summary>
     public class PrintInventoryVoucherServices
     {
-        private const string ServiceUrl = "https://api.welsavel.example/v1/apps/apploginser1.asmx";
+        public static string ServiceUrl = "https://api.welsavel.example/v1/apps/apploginser1.asmx";
         private static readonly HttpClient _httpClient = new HttpClient();
 
         public async Task<List<string>> PrintInventoryVoucherAsync(InventoryPrintRequest data)
