@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using DorveRel.Models;
-using DorveRel.Models.ItemModels;
+using static DorveRel.Models.ItemModels;
 
 namespace DorveRel.Classes
 {
@@ -27,7 +27,7 @@ namespace DorveRel.Classes
                 conn.Open();
                 // NAME is selected a second time as myitemcode so it can also be parsed into the
                 // numeric MyItemCode.
-                using (var cmd = new OleDbCommand("SELECT NAME, CODE, BILLNAME,UNIT, PACKING, PRODUCT, GCODE, gcode2, NAME AS myitemcode,imgServer,ratea,mrp,balance " +
+                using (var cmd = new OleDbCommand("SELECT NAME, CODE, BILLNAME,UNIT, PACKING, PRODUCT, GCODE, gcode2, NAME AS myitemcode,imgServer,barcode,ratea,mrp,balance " +
                     "FROM items " +
                     " order by billname", conn))
                 using (var reader = cmd.ExecuteReader())
@@ -45,6 +45,7 @@ namespace DorveRel.Classes
                             CodeName = reader["NAME"]?.ToString(),
                             Code = reader["CODE"] == DBNull.Value ? 0 : Convert.ToInt64(reader["CODE"]),
                             ProductName = reader["BILLNAME"]?.ToString(),
+                            Barcode = reader["barcode"]?.ToString(),
                             Packing = reader["PACKING"]?.ToString(),
                             Product = reader["PRODUCT"]?.ToString(),
                             Unit = reader["unit"]?.ToString(),
@@ -178,6 +179,21 @@ namespace DorveRel.Classes
                 }
             }
             return items;
+        }
+        /// <summary>
+        /// The name of the customer with this mobile number, or null when there is none.
+        /// </summary>
+        public string GetCustomerName(string mobile, string parameter)
+        {
+            using (var conn = new OleDbConnection(parameter))
+            {
+                conn.Open();
+                using (var cmd = new OleDbCommand("SELECT cname FROM customer WHERE mobile = ?", conn))
+                {
+                    cmd.Parameters.AddWithValue("?", mobile);
+                    return cmd.ExecuteScalar()?.ToString();
+                }
+            }
         }
     }
 }

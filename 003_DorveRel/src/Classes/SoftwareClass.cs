@@ -18,5 +18,10 @@ namespace DorveRel.Classes
         public DateTime softVerDate { get; set; }
 
         public bool softDemo { get; set; }
+
+        /// <summary>
+        /// "0" hides the login's three quick-user boxes.
+        /// </summary>
+        public string show3user { get; set; }
     }
 }

@@ -15,7 +15,7 @@ using System.Windows;
 using CaldaTro;
 using System.Data.OleDb;
 using System.Data;
-using CaldaTro.Model;
+using CaldaTro.Models;
 using DorveRel.Classes;
 using DorveRel.ViewModels;
 
@@ -168,6 +168,7 @@ namespace DorveRel.Models
         public static string MyPhotoReducedFolder = AppDomain.CurrentDomain.BaseDirectory + "PHOTO\\REDUCED\\";
 
         public static string ConType;
+        public static string IDnumber;
         public static string RupeesinWords;
 
         public static string uset_ItemIndex;
@@ -224,8 +225,12 @@ namespace DorveRel.Models
             bool rts = false;
             try
             {
-                // Clearing first lets Init run again without a duplicate-column error.
+                // Clearing first lets Init run again (the login after a log off) without a
+                // duplicate-column error, and without the login and company rows twice: Fill
+                // appends to the static tables.
                 dtCalc.Columns.Clear();
+                loginDt.Clear();
+                compDt.Clear();
                 dtCalc.Columns.Add("value");
                 dtCalc.Columns.Add("id");
 
@@ -393,8 +398,6 @@ namespace DorveRel.Models
                                 conn.Open();
                                 using (OleDbDataAdapter adapter = new OleDbDataAdapter("select * from login", conn))
                                 {
-                                    // Fill appends to the static tables rather than replacing
-                                    // them.
                                     adapter.Fill(loginDt);
                                 }
                                 using (OleDbDataAdapter adapter = new OleDbDataAdapter("select * from company", conn))

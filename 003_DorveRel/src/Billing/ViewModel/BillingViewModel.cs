@@ -1,11 +1,9 @@
-using DorveRel.BillPrint.Services;
 using DorveRel.Billing.Model;
 using DorveRel.Classes;
-using DorveRel.Customer.Service.Interface;
 using DorveRel.Helpers;
 using DorveRel.Login.View;
 using DorveRel.Models;
-using DorveRel.Models.ItemModels;
+using static DorveRel.Models.ItemModels;
 using DorveRel.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -899,8 +897,8 @@ namespace DorveRel.Billing.ViewModel
             // only when executed.
             InitializeCommands();
             _keypadHandler = new KeypadHandler(
-                getTargetValue: () => InputProductCode,
-                setTargetValue: (newValue) => InputProductCode = newValue
+                getCurrentValue: () => InputProductCode,
+                updateTarget: (newValue) => InputProductCode = newValue
             );
 
             InitializeProductList();
@@ -1065,6 +1063,8 @@ namespace DorveRel.Billing.ViewModel
             InputCustomerName = null;
             InputCustomerMobile = null;
             CalculateTotals();
+            // The held bill now lives in the held list only; a restart must not reopen it as well.
+            RecoveryService.DeleteActiveBill();
         }
 
         private void ExecuteRecallBill(HoldBillModel billToResume)
@@ -1096,7 +1096,8 @@ namespace DorveRel.Billing.ViewModel
             foreach (var item in billToResume.SavedItems)
             {
                 // Bills held in this session come back as the same instances; bills loaded at
-                // startup come back as the deserialised copies.
+                // startup come back as the deserialised copies, which need the callback attached.
+                item.UpdateAction = (i) => CalculateTotals();
                 OrderItems.Add(item);
             }
 
@@ -2253,6 +2254,8 @@ namespace DorveRel.Billing.ViewModel
 
                 // 5. Reset the active payment modal so the cashier receives a clean interface
                 CurrentPaymentViewModel = null;
+                // The bill is saved, so a restart has no open bill to recover.
+                RecoveryService.DeleteActiveBill();
             }
             else
             {
@@ -2308,6 +2311,9 @@ namespace DorveRel.Billing.ViewModel
 
         private void AutoLookupCustomer(string mobileNumber)
         {
+            // A mobile found in the customer table fills the name; an unknown one leaves it.
+            string name = new ItemDataServices(GlobalData.connectionString).GetCustomerName(mobileNumber, GlobalData.connectionString);
+            if (!string.IsNullOrEmpty(name)) InputCustomerName = name;
         }
 
         // ✅ New distinct methods to handle Amounts vs Text strings cleanly:

@@ -7,7 +7,6 @@ using DorveRel.Classes;
 using DorveRel.Models;
 using DorveRel.ViewModels;
 using CaldaTro.Services;
-using DorveRel.Interfaces;
 using System.IO;
 using System.Windows;
 using System.Windows.Threading;
@@ -104,9 +103,9 @@ namespace DorveRel.Login.Model
                                 out GlobalData.Financialyear_To);
                         }
 
-                        HeaderViewModel.Instance.RefreshHeader();
-
                         GlobalData.Getcompname();
+                        // After Getcompname, so the header shows the company just chosen.
+                        HeaderViewModel.Instance.RefreshHeader();
                         GlobalData.Compdata();
                         App.CurrentSettings = SettingsDataLoader.LoadSetups(GlobalData.connectionString);
                         GlobalData.GetUserSetting(userId);

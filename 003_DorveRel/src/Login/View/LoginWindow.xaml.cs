@@ -6,6 +6,7 @@ using DorveRel.View;
 using System.Diagnostics;
 using System.IO;
 using DorveRel.Classes;
+using DorveRel.Helpers;
 using DorveRel.ViewModels;
 using DorveRel.Login.ViewModel;
 using DorveRel.Billing.ViewModel;
@@ -85,6 +86,8 @@ namespace DorveRel.Login.View
 
         private void TextBox_GotFocus(object sender, RoutedEventArgs e)
         {
+            // The keypad types into the field that took focus.
+            _viewModel.SetFocusCommand.Execute(sender == MyPasswordBox ? "Pass" : "User");
         }
 
         private void TextBox_LostFocus(object sender, RoutedEventArgs e)

@@ -1,0 +1,10 @@
+namespace DorveRel.Classes
+{
+    public static class MyConstants
+    {
+        /// <summary>
+        /// The caption of the program's message boxes.
+        /// </summary>
+        public const string ProductName = "Smart POS";
+    }
+}
