@@ -491,7 +491,7 @@ namespace DorveRel.Billing.ViewModel
             }
         }
 
-        private bool _isDarkTheme;
+        private bool _isDarkTheme = Properties.Settings.Default.IsDarkTheme;
         public bool IsDarkTheme
         {
             get => _isDarkTheme;
