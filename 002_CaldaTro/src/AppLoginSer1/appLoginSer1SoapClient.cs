@@ -15,6 +15,11 @@ namespace AppLoginSer1
     [DebuggerStepThroughAttribute()]
     internal class appLoginSer1SoapClient : System.ServiceModel.ClientBase<appLoginSer1Soap>, appLoginSer1Soap
     {
+        /// <summary>
+        /// The appLoginSer1Soap endpoint's address when set (the program's settings); null keeps the built-in one.
+        /// </summary>
+        public static string ServiceUrl;
+
         public appLoginSer1SoapClient(EndpointConfiguration endpointConfiguration) :
             base(GetBindingForEndpoint(endpointConfiguration), GetEndpointAddress(endpointConfiguration)) 
         {
@@ -1743,7 +1748,7 @@ namespace AppLoginSer1
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
                 result.MaxReceivedMessageSize = 2147483647;
                 result.AllowCookies = true;
-                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                result.Security.Mode = GetEndpointAddress(endpointConfiguration).Uri.Scheme == "http" ? System.ServiceModel.BasicHttpSecurityMode.None : System.ServiceModel.BasicHttpSecurityMode.Transport;
                 return result;
             }
             if ((endpointConfiguration == EndpointConfiguration.appLoginSer1Soap12))
@@ -1766,7 +1771,7 @@ namespace AppLoginSer1
         {
             if ((endpointConfiguration == EndpointConfiguration.appLoginSer1Soap))
             {
-                return new System.ServiceModel.EndpointAddress("https://api.service.example/v1/apps/apploginser1.asmx");
+                return new System.ServiceModel.EndpointAddress(ServiceUrl ?? "https://api.service.example/v1/apps/apploginser1.asmx");
             }
             if ((endpointConfiguration == EndpointConfiguration.appLoginSer1Soap12))
             {

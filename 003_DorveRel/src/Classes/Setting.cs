@@ -8,5 +8,10 @@ namespace DorveRel.Classes
         public bool ListPosition { get; set; }
 
         public int Columns { get; set; } = 3;
+
+        /// <summary>
+        /// The service (apploginser1.asmx) that the program calls; unset keeps the built-in addresses.
+        /// </summary>
+        public string ServiceUrl { get; set; }
     }
 }

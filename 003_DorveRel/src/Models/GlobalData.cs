@@ -16,6 +16,7 @@ using CaldaTro;
 using System.Data.OleDb;
 using System.Data;
 using CaldaTro.Models;
+using CaldaTro.Services;
 using DorveRel.Classes;
 using DorveRel.ViewModels;
 
@@ -288,6 +289,11 @@ namespace DorveRel.Models
                             // to null also falls back to a new one. A parse error only shows a
                             // message, and startup continues.
                             Setting = JsonSerializer.Deserialize<Setting>(strg) ?? new Setting();
+                            if (!string.IsNullOrEmpty(Setting.ServiceUrl))
+                            {
+                                // One address for the challan and voucher calls and the generated client.
+                                ApiManager.ServiceUrl = PrintInventoryVoucherServices.ServiceUrl = AppLoginSer.appLoginSer1SoapClient.ServiceUrl = Setting.ServiceUrl;
+                            }
                         }
                     }
                 }

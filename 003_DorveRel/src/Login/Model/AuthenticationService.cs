@@ -106,6 +106,7 @@ namespace DorveRel.Login.Model
                         GlobalData.Getcompname();
                         // After Getcompname, so the header shows the company just chosen.
                         HeaderViewModel.Instance.RefreshHeader();
+                        GlobalData.compdataPath = App.CurrentCompInfo.CompDataPath;
                         GlobalData.Compdata();
                         App.CurrentSettings = SettingsDataLoader.LoadSetups(GlobalData.connectionString);
                         GlobalData.GetUserSetting(userId);
