@@ -21,7 +21,9 @@ CREATE TABLE company (
     bankn2 TEXT, banka2 TEXT, banki2 TEXT, bankb2 TEXT,
     term1 TEXT, term2 TEXT, term3 TEXT, term4 TEXT, term5 TEXT, term6 TEXT, term7 TEXT,
     decl1 TEXT, decl2 TEXT, decl3 TEXT, decl4 TEXT,
-    images TEXT, images1 TEXT
+    images TEXT, images1 TEXT,
+    -- upi: the company's UPI payment link; the payment QR appends "&am=<amount>" to it.
+    upi TEXT
 );
 
 -- pow1 packs one user's flags by position; each *Day column holds a day limit as text.

@@ -15,7 +15,7 @@ public class ServiceAddressTests
         File.WriteAllText(data, """
             {"companies":[{"licNo":"0","compId":"01","servers":[
               {"ip":"0","db":"OLD","us":"x","ps":"x","ftpHost":"x","ftpUser":"x","ftpPass":"x","ftpPort":"x","imgUpload":"x","imgDown":"x","dType":"x"},
-              {"ip":"10.0.0.5","db":"SHOP","us":"pos","ps":"pw","ftpHost":"img.local","ftpUser":"f","ftpPass":"fp","ftpPort":"21","imgUpload":"up","imgDown":"down","dType":"1"}]}]}
+              {"ip":"db.local","db":"SHOP","us":"pos","ps":"pw","ftpHost":"img.local","ftpUser":"f","ftpPass":"fp","ftpPort":"21","imgUpload":"up","imgDown":"down","dType":"1"}]}]}
             """);
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
@@ -31,7 +31,7 @@ public class ServiceAddressTests
             GlobalData.CompId = "01";
             Assert.True(await GlobalData.Get_ServerDetails());
             var s = GlobalData.ServInfo;
-            Assert.Equal(("10.0.0.5", "SHOP", "pos", "pw", "1"), (s.ip, s.database, s.user, s.pass, s.dType));
+            Assert.Equal(("db.local", "SHOP", "pos", "pw", "1"), (s.ip, s.database, s.user, s.pass, s.dType));
             Assert.Equal("https://img.local/up/", s.fullPath);
 
             GlobalData.CompId = "02";

@@ -747,6 +747,7 @@ namespace DorveRel.Models
                         App.CurrentCompInfo.CompLogoDesktop = dr["images"]?.ToString() ?? string.Empty;
                         App.CurrentCompInfo.CompLogoPrint = dr["images1"]?.ToString() ?? string.Empty;
                         App.CurrentCompInfo.CompPanNo = dr["panno"]?.ToString() ?? string.Empty;
+                        App.CurrentCompInfo.BaseUpiString = dr["upi"]?.ToString() ?? string.Empty;
                     }
                 }
             }

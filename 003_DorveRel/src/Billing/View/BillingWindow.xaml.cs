@@ -57,6 +57,15 @@ public partial class BillingWindow
         }
     }
 
+    private void SearchBox_GotFocus(object sender, RoutedEventArgs e)
+    {
+        if (Window.GetWindow(this)?.DataContext is BillingViewModel vm)
+        {
+            vm.CurrentFocusTarget = "SearchBox";
+            vm.MainKeyboardMode = "Full";
+        }
+    }
+
     /// <summary>
     /// Sends stray typing to the product code box so a scanner or keyboard works without clicking
     /// first.
@@ -213,6 +222,8 @@ public partial class BillingWindow
     private void OnWindowClosing(object sender, CancelEventArgs e)
     {
         if (_customerDisplayWindow != null) _customerDisplayWindow.Close();
+        // Frees the scale's COM port for the next billing window (after a log off and login).
+        _scaleService?.Dispose();
     }
 
     private void TxtProductCode_PreviewMouseDown(object sender, MouseButtonEventArgs e)

@@ -1042,6 +1042,7 @@ namespace DorveRel.Billing.ViewModel
                     CustomerName = x.CustomerName,
                     Mobile = x.Mobile,
                     TotalAmount = x.TotalAmount,
+                    HoldTime = x.HoldTime,
                     SavedItems = new ObservableCollection<OrderItem>(
                         x.SavedItems.Select(i => new OrderItem(null)
                         {
@@ -1050,9 +1051,11 @@ namespace DorveRel.Billing.ViewModel
                             DisplayName = i.DisplayName,
                             ProductName = i.ProductName,
                             Unit = i.Unit,
+                            Size = i.Size,
                             PricePerUnit = i.PricePerUnit,
                             Quantity = i.Quantity,
-                            ImageUrl = i.ImageUrl
+                            ImageUrl = i.ImageUrl,
+                            IsDeleted = i.IsDeleted
                         }).ToList()
                     )
                 }).ToList()
@@ -1902,7 +1905,8 @@ namespace DorveRel.Billing.ViewModel
                     Size = x.Size,
                     PricePerUnit = x.PricePerUnit,
                     Quantity = x.Quantity,
-                    ImageUrl = x.ImageUrl
+                    ImageUrl = x.ImageUrl,
+                    IsDeleted = x.IsDeleted
                 }).ToList();
 
                 // Copies of the items and customer strings are taken on the UI thread. The pool
