@@ -84,4 +84,18 @@ public sealed class ContextTests : IDisposable
         var power = db.Powers.Single();
         Assert.Equal(("admin", null), (power.Username, power.Userpass));
     }
+
+    [Fact]
+    public void ContextsBuiltWithoutOptions_TakeTheirFallbackConnectionFromTheEnvironment()
+    {
+        Environment.SetEnvironmentVariable("POS_MASTER_CONNECTION", "Data Source=login.local;Initial Catalog=Master;Integrated Security=True");
+        Environment.SetEnvironmentVariable("POS_TRANS_CONNECTION", "Data Source=shop.local;Initial Catalog=Pos;Integrated Security=True");
+
+        using var master = new MasterContext();
+        using var trans = new TransContext();
+
+        // The provider adds its application name after the string it was given.
+        Assert.StartsWith("Data Source=login.local;Initial Catalog=Master;Integrated Security=True;", master.Database.GetConnectionString());
+        Assert.StartsWith("Data Source=shop.local;Initial Catalog=Pos;Integrated Security=True;", trans.Database.GetConnectionString());
+    }
 }

@@ -81,10 +81,10 @@ public class MasterContext : DbContext
         }
         else
         {
-            // Fallback connection used whenever no login string has been set.
-            // TrustServerCertificate=True makes the client accept the server's certificate without
-            // validating its chain.
-            optionsBuilder.UseSqlServer("Server=ApkaServer;Database=ApkaDatabase;User Id=AAPKA_USER;Password=AAPKA_PASS;TrustServerCertificate=True;");
+            // Fallback connection used whenever no login string has been set: the POS_MASTER_CONNECTION
+            // environment variable, so no password or certificate choice sits in the source. Unset,
+            // the first query fails for want of a connection string.
+            optionsBuilder.UseSqlServer(Environment.GetEnvironmentVariable("POS_MASTER_CONNECTION"));
         }
     }
 }

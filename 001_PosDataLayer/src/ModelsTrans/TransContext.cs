@@ -6,7 +6,7 @@ public partial class TransContext : DbContext
 {
     /// <summary>
     /// The parameterless constructor leaves every option to OnConfiguring, which uses
-    /// CurrentConnectionString or the built-in default.
+    /// CurrentConnectionString or the POS_TRANS_CONNECTION environment variable.
     /// </summary>
     public TransContext()
     {
@@ -362,10 +362,11 @@ public partial class TransContext : DbContext
             else
             {
       
-                // This built-in default applies whenever CurrentConnectionString is null or empty
-                // when a context is first configured. Code that must reach another server has to
-                // set CurrentConnectionString before it creates any context.
-                optionsBuilder.UseSqlServer("Server=203.0.113.10;Database=PosDatabase;User Id=db_user;Password=YOUR_PASSWORD;TrustServerCertificate=True;");
+                // This default, the POS_TRANS_CONNECTION environment variable, applies whenever
+                // CurrentConnectionString is null or empty when a context is first configured. Code
+                // that must reach another server has to set CurrentConnectionString before it
+                // creates any context.
+                optionsBuilder.UseSqlServer(Environment.GetEnvironmentVariable("POS_TRANS_CONNECTION"));
             }
         }
     }

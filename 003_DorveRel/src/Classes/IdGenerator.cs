@@ -30,8 +30,8 @@ namespace DorveRel.Classes
             while (_allocated.Contains(randomId)); // Ensure the ID is unique by checking against allocated set
 
             _allocated.Add(randomId); // Add the generated ID to the set to prevent future collisions
-            // Format "hh" is the 12-hour clock, so 01:00 and 13:00 give the same digits.
-            sb.Append(DateTime.Now.ToString("ddMMyyyyhhmmssfff"));
+            // Format "HH" is the 24-hour clock, so 01:00 and 13:00 give different digits.
+            sb.Append(DateTime.Now.ToString("ddMMyyyyHHmmssfff"));
 
             return sb.ToString();
         }

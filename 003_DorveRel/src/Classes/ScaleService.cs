@@ -28,7 +28,7 @@ namespace DorveRel.Classes
         public event EventHandler<double> WeightReceived;
         /// <summary>
         /// Accumulates everything received, so the parser always sees the latest frames at the end
-        /// of the buffer.
+        /// of the buffer. The port thread and the parsing tasks take its lock, one at a time.
         /// </summary>
         StringBuilder rawData = new StringBuilder();
 
@@ -88,25 +88,30 @@ namespace DorveRel.Classes
                 string data = _serialPort.ReadExisting();
 
                 // Store data to buffer
-                rawData.Append(data);
+                lock (rawData) rawData.Append(data);
 
                 // Process data on a separate thread without blocking UI
                 Task.Run(() =>
                 {
-                    double weight = ScaleDataParser.GetQuantity(rawData.ToString());
-                    // The parser never returns a negative value, so every reading, including 0 for
-                    // bad data, is raised.
-                    if (weight >= 0)
+                    // Each task parses the buffer as it stands when it holds the lock, so weights
+                    // are raised in the order the data came.
+                    lock (rawData)
                     {
-                        Application.Current.Dispatcher.Invoke(() =>
+                        double weight = ScaleDataParser.GetQuantity(rawData.ToString());
+                        // The parser never returns a negative value, so every reading, including 0 for
+                        // bad data, is raised.
+                        if (weight >= 0)
                         {
-                            WeightReceived?.Invoke(this, weight);
-                        });
+                            Application.Current.Dispatcher.Invoke(() =>
+                            {
+                                WeightReceived?.Invoke(this, weight);
+                            });
 
-                        // Clears once the buffer passes 50000 characters, so the next reading
-                        // starts from an empty buffer.
-                        if (rawData.Length > 50000)
-                            rawData.Clear(); // Clear buffer to avoid overflow
+                            // Clears once the buffer passes 50000 characters, so the next reading
+                            // starts from an empty buffer.
+                            if (rawData.Length > 50000)
+                                rawData.Clear(); // Clear buffer to avoid overflow
+                        }
                     }
                 });
             }

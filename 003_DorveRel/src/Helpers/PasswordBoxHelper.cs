@@ -17,7 +17,9 @@ namespace DorveRel.Helpers
                 "BoundPassword",
                 typeof(SecureString),
                 typeof(PasswordBoxHelper),
-                new PropertyMetadata(null, OnBoundPasswordChanged));
+                // The default is not null, so binding a still-null property is a change too, and
+                // that first change attaches the PasswordChanged handler.
+                new PropertyMetadata(new SecureString(), OnBoundPasswordChanged));
 
         private static readonly DependencyProperty UpdatingPasswordProperty =
             DependencyProperty.RegisterAttached("UpdatingPassword", typeof(bool), typeof(PasswordBoxHelper), new PropertyMetadata(false));

@@ -427,6 +427,8 @@ namespace DorveRel.Models
                             MessageBox.Show("Sql Server Not Found" +
                                 "\n" + ex.Message);
                             Application.Current.Shutdown();
+                            // Shutdown only asks the dispatcher to stop, so the loop is left here.
+                            return rts;
                         }
                     }
                 }
@@ -475,6 +477,7 @@ namespace DorveRel.Models
                             {
                                 MessageBox.Show(exx.Message);
                                 Application.Current.Shutdown();
+                                return rts;
                             }
                             continue;
                         }
@@ -576,9 +579,8 @@ namespace DorveRel.Models
                         {
                             try
                             {
-                                // The password switch always opens the file under MyPath\DATA,
-                                // whichever path connectionString points at.
-                                using (OleDbConnection conn = new OleDbConnection($"provider=microsoft.jet.OLEDB.4.0;data source={GlobalData.MyPath}\\DATA\\hms-{GlobalData.CompId}.MDB;Jet OLEDB:Database Password=DATA_DB_LEGACY_PASSWORD;Mode=Share Deny Read|Share Deny Write;"))
+                                // The password switch opens the same file as connectionString.
+                                using (OleDbConnection conn = new OleDbConnection($"provider=microsoft.jet.OLEDB.4.0;data source={ConnDataPath};Jet OLEDB:Database Password=DATA_DB_LEGACY_PASSWORD;Mode=Share Deny Read|Share Deny Write;"))
                                 {
                                     conn.Open();
                                     using (OleDbCommand cmd = new OleDbCommand("alter database password [DATA_DB_PASSWORD][DATA_DB_LEGACY_PASSWORD]", conn))
@@ -591,6 +593,7 @@ namespace DorveRel.Models
                             {
                                 MessageBox.Show(exx.Message);
                                 Application.Current.Shutdown();
+                                break;
                             }
                             continue;
                         }
@@ -1166,9 +1169,8 @@ namespace DorveRel.Models
         }
 
         /// <summary>
-        /// Stores a form's saved position for the current user in the company database. The delete
-        /// always targets id=1, whatever id is passed, before inserting with the given id. Errors
-        /// are ignored.
+        /// Stores a form's saved position for the current user in the company database, replacing
+        /// the row with the same id. Errors are ignored.
         /// </summary>
         public static void Update_nSlipno(string formName, int id, string leftPos, string topPos, string rightPos, string botPos)
         {
@@ -1177,9 +1179,10 @@ namespace DorveRel.Models
                 using (OleDbConnection conn = new OleDbConnection(GlobalData.connectionString))
                 {
                     conn.Open();
-                    using (OleDbCommand cmd1 = new OleDbCommand("delete from nSlipno where formName=? and id=1 and usr=?", conn))
+                    using (OleDbCommand cmd1 = new OleDbCommand("delete from nSlipno where formName=? and id=? and usr=?", conn))
                     {
                         cmd1.Parameters.AddWithValue("@formname", (object)formName ?? DBNull.Value);
+                        cmd1.Parameters.AddWithValue("@id", id);
                         cmd1.Parameters.AddWithValue("@usr", (object)currentuserNAME ?? DBNull.Value);
                         cmd1.ExecuteNonQuery();
                     }
@@ -1297,12 +1300,11 @@ namespace DorveRel.Models
             int Unit = Convert.ToInt32(AmtString.Substring(7, 2));
             if (Unit != 0)
                 Res = Res + Words[Unit] + " ";
-            // Res already starts with the currency symbol and a space, so this fallback fires only
-            // when the symbol is blank. With "₹", an amount of 0 reads "₹ Rupees And Zero Paisa
-            // Only".
-            if (string.IsNullOrWhiteSpace(Res))
+            // Nothing added after the currency symbol means no rupees, so with "₹" an amount of 0
+            // reads "₹ Zero Rupees And Zero Paisa Only", and with a blank symbol "Zero Rupees ...".
+            if (Res == stp_CurrencySymbol + " ")
             {
-                Res = Words[0] + " ";
+                Res = Res.TrimStart() + Words[0] + " ";
             }
             int Pais = Convert.ToInt32(AmtString.Substring(10, 2));
             Res = Res + stp_CurrencyName + " And " + Words[Pais] + " " + stp_CurrencySubName + " Only";
@@ -1431,11 +1433,12 @@ namespace DorveRel.Models
                         if (ds.Tables["seting"].Rows.Count > 0)
                         {
                             DataRow dr = ds.Tables["seting"].Rows[0];
-                            // mf1 needs at least 22 characters: positions 0-14 and 18-21 hold one
-                            // character each, and 15-17 the three-character zoom. A shorter or
-                            // null value throws partway and the catch hides it. Later fields then
-                            // keep their earlier values and the "X" defaults below are skipped.
-                            uset_ItemIndex = (dr["mf1"] as string).Substring(0, 1);
+                            // mf1 is read as 22 characters: positions 0-14 and 18-21 hold one
+                            // character each, and 15-17 the three-character zoom. UpdateUserSetting
+                            // saves it without its trailing blanks, so a shorter value is padded
+                            // back; a null one leaves every field null.
+                            if (dr["mf1"] is string mf1) dr["mf1"] = mf1.PadRight(22);
+                            uset_ItemIndex = (dr["mf1"] as string)?.Substring(0, 1);
                             uset_CustomerIndex = (dr["mf1"] as string)?.Substring(1, 1);
                             uset_NarrIndex = (dr["mf1"] as string)?.Substring(2, 1);
                             uset_Desktop = (dr["mf1"] as string)?.Substring(3, 1);
@@ -1460,12 +1463,12 @@ namespace DorveRel.Models
                         }
                     }
                 }
-                // "X" is filled in only when there was no row or mf1 left these empty.
-                if (string.IsNullOrEmpty(GlobalData.uset_ItemListFooterShow))
+                // "X" is filled in only when there was no row or mf1 left these blank.
+                if (string.IsNullOrWhiteSpace(GlobalData.uset_ItemListFooterShow))
                 {
                     GlobalData.uset_ItemListFooterShow = "X";
                 }
-                if (string.IsNullOrEmpty(GlobalData.uset_CalcMaxMin))
+                if (string.IsNullOrWhiteSpace(GlobalData.uset_CalcMaxMin))
                 {
                     GlobalData.uset_CalcMaxMin = "X";
                 }
@@ -1494,18 +1497,20 @@ namespace DorveRel.Models
                         ad.Fill(dt);
                         if (dt.Rows.Count > 0)
                         {
-                            // Padding to 250 lets sPos point past the stored length. "ABCDEF" with
-                            // sPos 3, lng 1 and setting "X" gives "ABXDEF". A setting longer or
-                            // shorter than lng shifts every later position.
-                            settingLine = (dt.Rows[0][fldname] as string)?.PadRight(250, ' ');
+                            // Padding to 250 lets sPos point past the stored length, and a null
+                            // column starts blank. "ABCDEF" with sPos 3, lng 1 and setting "X"
+                            // gives "ABXDEF". A setting longer or shorter than lng shifts every
+                            // later position.
+                            settingLine = (dt.Rows[0][fldname] as string ?? string.Empty).PadRight(250, ' ');
                             if (settingLine != null)
                             {
                                 settingLine = settingLine.Remove(sPos - 1, lng).Insert(sPos - 1, setting);
 
                                 using (OleDbCommand cmd = new OleDbCommand("UPDATE uSet SET " + fldname + " = ? where uid = ?", conn))
                                 {
-                                    // Trim removes the padding again before saving.
-                                    cmd.Parameters.AddWithValue("@a", settingLine.Trim());
+                                    // TrimEnd removes the padding again before saving; leading blanks
+                                    // are positions and stay.
+                                    cmd.Parameters.AddWithValue("@a", settingLine.TrimEnd());
                                     cmd.Parameters.AddWithValue("@uid", uid);
                                     cmd.ExecuteNonQuery();
                                 }
@@ -1513,15 +1518,14 @@ namespace DorveRel.Models
                         }
                         else if (dt.Columns.Contains(fldname))
                         {
-                            // A new row starts from only 10 spaces, so sPos - 1 + lng must not
-                            // exceed 10. Otherwise Remove throws and nothing is inserted.
-                            settingLine = string.Empty.PadRight(10, ' ');
+                            // A new row starts from blanks as long as the padded line above.
+                            settingLine = string.Empty.PadRight(250, ' ');
                             settingLine = settingLine.Remove(sPos - 1, lng).Insert(sPos - 1, setting);
 
                             using (OleDbCommand cmd = new OleDbCommand("insert into uset(uid, " + fldname + ") values(?,?)", conn))
                             {
                                 cmd.Parameters.AddWithValue("@uid", uid);
-                                cmd.Parameters.AddWithValue("@set", settingLine.Trim());
+                                cmd.Parameters.AddWithValue("@set", settingLine.TrimEnd());
                                 cmd.ExecuteNonQuery();
                             }
                         }

@@ -32,20 +32,14 @@ namespace DorveRel.Billing.View
             }
         }
 
-        /// <summary>
-        /// The handler added here waits for a later Loaded event and does not run on this one.
-        /// </summary>
         private void CustomerDetailsPopup_Loaded(object sender, RoutedEventArgs e)
         {
             Dispatcher.BeginInvoke(() =>
             {
                 // Defer focus until after the Popup is fully visible
-                this.Loaded += (s, a) =>
-                {
-                    Keyboard.Focus(TxtMobile);
-                    TxtMobile.Focus();
-                    TxtMobile.CaretIndex = TxtMobile.Text.Length;
-                };
+                Keyboard.Focus(TxtMobile);
+                TxtMobile.Focus();
+                TxtMobile.CaretIndex = TxtMobile.Text.Length;
             }, System.Windows.Threading.DispatcherPriority.Loaded);
         }
 

@@ -129,8 +129,11 @@ namespace DorveRel.Billing.View
                 _currentImageIndex = 0;
 
             // The next image is loaded into BottomImage, behind the opaque TopImage, before the
-            // fade starts.
+            // fade starts. It starts as the current image, so a failed load fades to the same one.
+            BottomImage.Source = TopImage.Source;
             await LoadImageIntoControlAsync(BottomImage, _imagePaths[_currentImageIndex]);
+            // BottomImage is shown under the fading TopImage, so the two crossfade.
+            BottomImage.Opacity = 1.0;
 
             var fadeOut = new DoubleAnimation { From = 1.0, To = 0.0, Duration = TimeSpan.FromSeconds(1.0), EasingFunction = new SineEase { EasingMode = EasingMode.EaseInOut } };
             fadeOut.Completed += (s, a) =>

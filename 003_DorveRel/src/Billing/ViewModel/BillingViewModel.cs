@@ -1180,12 +1180,12 @@ namespace DorveRel.Billing.ViewModel
         {
             if (_mainViewModel != null && _mainViewModel.Items != null)
             {
-                // Only a setting of exactly "N" hides stock, and then only a balance of exactly
-                // zero is removed. Negative balances still show.
+                // Only a setting of exactly "N" hides stock, and then zero and negative balances
+                // are removed.
                 bool allowNegativeStock = App.CurrentSettings.StockNegative != "N";
 
                 _allCachedProducts = _mainViewModel.Items
-                    .Where(item => allowNegativeStock || item.Balance != 0) // ✅ Only in-stock when "N"
+                    .Where(item => allowNegativeStock || item.Balance > 0) // ✅ Only in-stock when "N"
                     .Select(item => new Product
                     {
                         Id = item.Code,
@@ -1378,8 +1378,9 @@ namespace DorveRel.Billing.ViewModel
             {
                 SelectedItemForEdit = item;
 
-                // Only price gets the overwrite flag on open, so the first numpad key replaces the
-                // price. Quantity overwrite is set only when its tab is chosen.
+                // Each opening starts on the price tab with its overwrite flag, so the first numpad
+                // key replaces the price. Quantity overwrite is set only when its tab is chosen.
+                _activeEditField = "Price";
                 _shouldOverwritePrice = true; // Set override flag when popup opens
                 // Load current values into popup boxes
                 QuantityInPopup = item.Quantity.ToString();
@@ -1681,27 +1682,28 @@ namespace DorveRel.Billing.ViewModel
                 // skip it.
                 item.IsDeleted = true; // Set the model property
                 CalculateTotals();
+                StartSavingBillforRecall();
             }
         }
         /// <summary>
-        /// Removes OrderItems[0], the earliest line, because adds append to the end. The detail
-        /// panel then shows the new first line.
+        /// Removes the last line, the one added last and shown in the details panel, because adds
+        /// append to the end. The detail panel then shows the new last line.
         /// </summary>
         private void DeleteCurrentItem(object parameter)
         {
             // Logic to delete the item currently shown in the details panel
             if (OrderItems.Any())
             {
-                // Remove the item at index 0 (the current/first item)
-                OrderItems.RemoveAt(0);
+                // Remove the item at the last index (the current/last added item)
+                OrderItems.RemoveAt(OrderItems.Count - 1);
 
-                // Update display with the next item if available
+                // Update display with the previous item if available
                 if (OrderItems.Any())
                 {
-                    CurrentOrderItemName = OrderItems[0].ProductName;
-                    CurrentOrderItemWeight = OrderItems[0].Size; // mapping 'Size' to weight display
-                    CurrentOrderImage = !string.IsNullOrEmpty(OrderItems[0].ImageUrl)
-                        ? new System.Windows.Media.Imaging.BitmapImage(new Uri(OrderItems[0].ImageUrl, UriKind.RelativeOrAbsolute))
+                    CurrentOrderItemName = OrderItems[^1].ProductName;
+                    CurrentOrderItemWeight = OrderItems[^1].Size; // mapping 'Size' to weight display
+                    CurrentOrderImage = !string.IsNullOrEmpty(OrderItems[^1].ImageUrl)
+                        ? new System.Windows.Media.Imaging.BitmapImage(new Uri(OrderItems[^1].ImageUrl, UriKind.RelativeOrAbsolute))
                         : null;
                 }
                 else
@@ -1713,6 +1715,7 @@ namespace DorveRel.Billing.ViewModel
 
                 // Always recalculate totals after changing the cart
                 CalculateTotals();
+                StartSavingBillforRecall();
             }
         }
 
@@ -1886,11 +1889,13 @@ namespace DorveRel.Billing.ViewModel
         }
 
 
+        private Task _recoverySave = Task.CompletedTask;
+
         // Add Save Recall in case of app closing reocvery
         private void StartSavingBillforRecall()
         {
             // The catch covers only the snapshot and the scheduling. An exception inside the
-            // Task.Run body stays on that task.
+            // save body stays on that task.
             try
             {
                 // ⚡ 1. Create a safe snapshot copy of the cart items on the UI thread
@@ -1914,11 +1919,12 @@ namespace DorveRel.Billing.ViewModel
                 string currentName = InputCustomerName ?? "";
                 string currentMobile = InputCustomerMobile ?? "";
 
-                // Fire and forget safe task. If it crashes or loops, the main app remains perfectly fine.
-                Task.Run(() =>
+                // Fire and forget safe task, queued behind the previous save so the newest cart is
+                // written last. If it crashes or loops, the main app remains perfectly fine.
+                _recoverySave = _recoverySave.ContinueWith(_ =>
                 {
                     RecoveryService.SaveActiveBill(currentName, currentMobile, itemsSnapshot);
-                });
+                }, TaskScheduler.Default);
             }
             catch (Exception)
             {
@@ -1939,8 +1945,8 @@ namespace DorveRel.Billing.ViewModel
         // Command execution
         private void ResumeBillCommandExecute(object parameter)
         {
-            // Yes empties the cart and No keeps it. Either way the recovery file is deleted, so a
-            // restart before the next change reopens nothing.
+            // Yes empties the cart and deletes the recovery file, so a restart before the next
+            // change reopens nothing. No keeps both.
             var response = MessageBox.Show(
                  "Are you sure you want to Clear All Items from Cart",
                  "Confirm Resume Bill",
@@ -1954,10 +1960,9 @@ namespace DorveRel.Billing.ViewModel
                 OrderItems.Clear(); // Clears all items from the UI
                 CalculateTotals();
 
+                // Delete JSON local persistent cache file to prevent restart double recovery
+                RecoveryService.DeleteActiveBill();
             }
-
-            // Delete JSON local persistent cache file in all case to prevent restart double recovery
-            RecoveryService.DeleteActiveBill();
 
         }
       

@@ -319,7 +319,14 @@ namespace DorveRel.Login.ViewModel
             {
                 // Update the user file with this device
                 var path = Directory.GetCurrentDirectory() + $"\\USER{userid}.txt";
-                File.WriteAllText(path, Environment.MachineName + "^" + Environment.UserName);
+                try
+                {
+                    File.WriteAllText(path, Environment.MachineName + "^" + Environment.UserName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, MyConstants.ProductName);
+                }
             }
         }
         private string companyCode;
@@ -565,27 +572,35 @@ namespace DorveRel.Login.ViewModel
             Status = "Logging in...";
             IsLoading = true;
 
-            // 1) Load data and authenticate in the background
-            DataLoaderService dataLoaderService = new DataLoaderService(GlobalData.connectionString);
-            await dataLoaderService.LoadAllDataAsync(GlobalData.connectionString);
-            var authService = new AuthenticationService(null);
-            var loginResult = await authService.AuthenticateUserAsync(usernameValue, CommonFunctions.ConvertToUnsecureString(password));
+            try
+            {
+                // 1) Load data and authenticate in the background
+                DataLoaderService dataLoaderService = new DataLoaderService(GlobalData.connectionString);
+                await dataLoaderService.LoadAllDataAsync(GlobalData.connectionString);
+                var authService = new AuthenticationService(null);
+                var loginResult = await authService.AuthenticateUserAsync(usernameValue, CommonFunctions.ConvertToUnsecureString(password));
 
-            // 2) Once back on the main thread, handle the result
-            if (loginResult.IsSuccess)
-            {
-                Status = "Login successful!";
-                // Fire event so the View can open the next window and close itself
-                LoginSuccess?.Invoke();
+                // 2) Once back on the main thread, handle the result
+                if (loginResult.IsSuccess)
+                {
+                    Status = "Login successful!";
+                    // Fire event so the View can open the next window and close itself
+                    LoginSuccess?.Invoke();
+                }
+                else
+                {
+                    // Set error status and show a message
+                    Status = "Login failed: " + loginResult.ErrorMessage;
+                    MessageBox.Show(loginResult.ErrorMessage,
+                        MyConstants.ProductName,
+                        System.Windows.MessageBoxButton.OK,
+                        System.Windows.MessageBoxImage.Warning);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                // Set error status and show a message
-                Status = "Login failed: " + loginResult.ErrorMessage;
-                MessageBox.Show(loginResult.ErrorMessage,
-                    MyConstants.ProductName,
-                    System.Windows.MessageBoxButton.OK,
-                    System.Windows.MessageBoxImage.Warning);
+                // A failed load or check ends the attempt with its reason, and the spinner stops.
+                Status = "Login failed: " + ex.Message;
             }
             IsLoading = false;
         }
