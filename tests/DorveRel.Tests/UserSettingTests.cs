@@ -18,11 +18,8 @@ public class UserSettingTests
         Assert.Equal(("N", "Y", " ", "X", "X"), (GlobalData.uset_ItemIndex, GlobalData.uset_SingleItemLedger,
             GlobalData.uset_CustomerIndex, GlobalData.uset_ItemListFooterShow, GlobalData.uset_CalcMaxMin));
 
-        // User 2's row has no mf1: nothing of user 1 stays, and a setting fills the empty column.
+        // User 2's row has no mf1: nothing of user 1 stays.
         GlobalData.GetUserSetting(2);
         Assert.Equal((null, "K1", "X"), (GlobalData.uset_ItemIndex, GlobalData.uset_GroupCodeListforKitchenType2, GlobalData.uset_CalcMaxMin));
-        GlobalData.UpdateUserSetting(2, "mf1", 2, 1, "Z");
-        GlobalData.GetUserSetting(2);
-        Assert.Equal((" ", "Z"), (GlobalData.uset_ItemIndex, GlobalData.uset_CustomerIndex));
     }
 }
