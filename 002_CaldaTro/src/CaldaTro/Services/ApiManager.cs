@@ -27,7 +27,7 @@ namespace CaldaTro.Services
             {
                 string jsonString = JsonConvert.SerializeObject(data);
                 
-                // 3. SOAP Envelope बनाना
+                // SOAP Envelope बनाना
                 string soapEnvelope = $@"<?xml version=""1.0"" encoding=""utf-8""?>
                 <soap:Envelope xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" 
                                xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" 
@@ -39,7 +39,7 @@ namespace CaldaTro.Services
                   </soap:Body>
                 </soap:Envelope>";
 
-                // 4. HTTP Request सेट करना
+                // HTTP Request सेट करना
                 using (var request = new HttpRequestMessage(HttpMethod.Post, ServiceUrl))
                 {
                     // The action value must stay wrapped in double quotes and match the body
@@ -47,7 +47,7 @@ namespace CaldaTro.Services
                     request.Headers.Add("SOAPAction", "\"https://api.welsavel.example/v1/UpdateMainFile_ChallanJson\"");
                     request.Content = new StringContent(soapEnvelope, Encoding.UTF8, "text/xml");
 
-                    // 5. सर्वर रिस्पांस प्राप्त करना
+                    // सर्वर रिस्पांस प्राप्त करना
                     HttpResponseMessage response = await _httpClient.SendAsync(request);
                     string content = await response.Content.ReadAsStringAsync();
 
