@@ -142,14 +142,14 @@ namespace CaldaTro.Services
                                     up.TransactionMenu.SaleBillDelete = SafeMid(pow, 62, 1);
                                     up.TransactionMenu.SaleChallaDelete = SafeMid(pow, 63, 1);
                                     up.LogOffDef = SafeMid(pow, 64, 1);
-                                    // TryParse sets temp to 0 when parsing fails. Each numeric
+                                    // TryParse sets parsed to 0 when parsing fails. Each numeric
                                     // field therefore gets 0 for an empty or non-numeric column,
                                     // never a value carried over from an earlier field.
-                                    double temp;
-                                    double.TryParse(GetStr(reader["sstime"]), out temp);
-                                    up.LogOff = temp;
-                                    double.TryParse(GetStr(reader["ssptime"]), out temp);
-                                    up.LogOffPassword = temp;
+                                    double parsed;
+                                    double.TryParse(GetStr(reader["sstime"]), out parsed);
+                                    up.LogOff = parsed;
+                                    double.TryParse(GetStr(reader["ssptime"]), out parsed);
+                                    up.LogOffPassword = parsed;
                                     up.ChangeIDPass = SafeMid(pow, 65, 1);
                                     // Godwon comes from its own column, not from pow1, so it does
                                     // not use up a position in the pow1 layout.
@@ -274,8 +274,8 @@ namespace CaldaTro.Services
                                     // The discount caps come from the numeric columns pow9, pow8
                                     // and pow7, not from pow1. A blank or non-numeric cap becomes
                                     // 0.
-                                    double.TryParse(GetStr(reader["pow9"]), out temp);
-                                    up.MaximumDiscount = temp;
+                                    double.TryParse(GetStr(reader["pow9"]), out parsed);
+                                    up.MaximumDiscount = parsed;
                                     up.MaxDiscountNotificationToOwner = SafeMid(pow, 166, 1);
                                     up.ModificationDaysAsTimeInMinutes = SafeMid(pow, 167, 1);
                                     up.DailyAnalysisMenu.ProductImportIEMS = SafeMid(pow, 168, 1);
@@ -286,11 +286,11 @@ namespace CaldaTro.Services
                                     up.ChangeStatusCashCredit = SafeMid(pow, 173, 1);
                                     up.ChangeLedgerOtherAddLess = SafeMid(pow, 174, 1);
                                     up.F7ShowAllLedger = SafeMid(pow, 175, 1);
-                                    double.TryParse(GetStr(reader["pow8"]), out temp);
-                                    up.MaximumDiscountPurchReceive = temp;
+                                    double.TryParse(GetStr(reader["pow8"]), out parsed);
+                                    up.MaximumDiscountPurchReceive = parsed;
                                     up.FreezeData = SafeMid(pow, 176, 1);
-                                    double.TryParse(GetStr(reader["pow7"]), out temp);
-                                    up.MaximumDiscountOtherIssueRec = temp;
+                                    double.TryParse(GetStr(reader["pow7"]), out parsed);
+                                    up.MaximumDiscountOtherIssueRec = parsed;
                                     up.DiscountOTPtoCustomer = SafeMid(pow, 177, 1);
                                     up.ShowAllSeries = SafeMid(pow, 178, 1);
                                     up.LessThan99AsChangeQty = SafeMid(pow, 179, 1);
