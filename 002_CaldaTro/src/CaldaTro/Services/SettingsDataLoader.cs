@@ -707,9 +707,9 @@ namespace CaldaTro.Services
                                     }
                                     // Zero, negative, empty or non-numeric values fall back to
                                     // "999". A value such as 50 is stored as "50".
-                                    if (double.TryParse(GetStr(rd["tranW"]), out double res) && res > 0)
+                                    if (double.TryParse(GetStr(rd["tranW"]), out double itemCount) && itemCount > 0)
                                     {
-                                        set.HowManyItemsInSales = res.ToString();
+                                        set.HowManyItemsInSales = itemCount.ToString();
                                     }
                                     else
                                     {
