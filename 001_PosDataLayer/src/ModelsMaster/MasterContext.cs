@@ -97,7 +97,7 @@ public class MasterContext : DbContext
     protected override void OnModelCreating(ModelBuilder modelBuilder)
     {
         // Every ToTable call below gives no schema, so all twelve tables resolve under this
-        // default schema. The collation is case- and accent-insensitive. Text comparisons in
+        // default schema. The collation is case-insensitive and accent-sensitive. Text comparisons in
         // queries translated to SQL therefore match "ABC" and "abc" as equal.
         modelBuilder
             .HasDefaultSchema("wavesUser2")
