@@ -19,10 +19,10 @@ namespace DorveRel.Classes
         {
             _connectionString = connectionString;
         }
-        public List<Item> GetItems(string parameter)
+        public List<Item> GetItems(string connectionString)
         {
             var items = new List<Item>();
-            using (var conn = new OleDbConnection(parameter))
+            using (var conn = new OleDbConnection(connectionString))
             {
                 conn.Open();
                 // NAME is selected a second time as myitemcode so it can also be parsed into the
@@ -62,10 +62,10 @@ namespace DorveRel.Classes
             }
             return items;
         }
-        public List<Probat> GetProbat(string parameter)
+        public List<Probat> GetProbat(string connectionString)
         {
             var items = new List<Probat>();
-            using (var conn = new OleDbConnection(parameter))
+            using (var conn = new OleDbConnection(connectionString))
             {
                 conn.Open();
                 // Rows are ordered by item code and then batch number, so all batches of one item
@@ -92,10 +92,10 @@ namespace DorveRel.Classes
             }
             return items;
         }
-        public List<Rate> GetRates(DateTime date, string parameter)
+        public List<Rate> GetRates(DateTime date, string connectionString)
         {
             var items = new List<Rate>();
-            using (var conn = new OleDbConnection(parameter))
+            using (var conn = new OleDbConnection(connectionString))
             {
                 conn.Open();
                 // Returns rate rows whose date range includes the given day, inclusive at both
@@ -132,10 +132,10 @@ namespace DorveRel.Classes
             }
             return items;
         }
-        public List<Hsn> GetHsns(string parameter)
+        public List<Hsn> GetHsns(string connectionString)
         {
             var items = new List<Hsn>();
-            using (var conn = new OleDbConnection(parameter))
+            using (var conn = new OleDbConnection(connectionString))
             {
                 conn.Open();
                 // SELECT * returns every column, but only code and details are read.
@@ -155,10 +155,10 @@ namespace DorveRel.Classes
             }
             return items;
         }
-        public List<Categarys> GetCategary(string parameter)
+        public List<Categarys> GetCategary(string connectionString)
         {
             var items = new List<Categarys>();
-            using (var conn = new OleDbConnection(parameter))
+            using (var conn = new OleDbConnection(connectionString))
             {
                 conn.Open();
                 // Categories are rows of the shared supportall table marked with sgcode 'CATEG'.
@@ -183,9 +183,9 @@ namespace DorveRel.Classes
         /// <summary>
         /// The name of the customer with this mobile number, or null when there is none.
         /// </summary>
-        public string GetCustomerName(string mobile, string parameter)
+        public string GetCustomerName(string mobile, string connectionString)
         {
-            using (var conn = new OleDbConnection(parameter))
+            using (var conn = new OleDbConnection(connectionString))
             {
                 conn.Open();
                 using (var cmd = new OleDbCommand("SELECT cname FROM customer WHERE mobile = ?", conn))
