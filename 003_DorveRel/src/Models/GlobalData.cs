@@ -223,7 +223,7 @@ namespace DorveRel.Models
         /// </summary>
         public async static Task<bool> Init()
         {
-            bool rts = false;
+            bool completed = false;
             try
             {
                 // Clearing first lets Init run again (the login after a log off) without a
@@ -282,13 +282,13 @@ namespace DorveRel.Models
                 {
                     if (File.Exists(GlobalData.MyPath + "\\SETTING.TXT"))
                     {
-                        string strg = File.ReadAllText(GlobalData.MyPath + "\\SETTING.TXT");
-                        if (!string.IsNullOrEmpty(strg))
+                        string settingJson = File.ReadAllText(GlobalData.MyPath + "\\SETTING.TXT");
+                        if (!string.IsNullOrEmpty(settingJson))
                         {
                             // An empty file keeps the default Setting, and JSON that deserializes
                             // to null also falls back to a new one. A parse error only shows a
                             // message, and startup continues.
-                            Setting = JsonSerializer.Deserialize<Setting>(strg) ?? new Setting();
+                            Setting = JsonSerializer.Deserialize<Setting>(settingJson) ?? new Setting();
                             if (!string.IsNullOrEmpty(Setting.ServiceUrl))
                             {
                                 // One address for the challan and voucher calls and the generated client.
@@ -428,7 +428,7 @@ namespace DorveRel.Models
                                 "\n" + ex.Message);
                             Application.Current.Shutdown();
                             // Shutdown only asks the dispatcher to stop, so the loop is left here.
-                            return rts;
+                            return completed;
                         }
                     }
                 }
@@ -477,7 +477,7 @@ namespace DorveRel.Models
                             {
                                 MessageBox.Show(exx.Message);
                                 Application.Current.Shutdown();
-                                return rts;
+                                return completed;
                             }
                             continue;
                         }
@@ -485,7 +485,7 @@ namespace DorveRel.Models
                 }
 
                 // Reached only after the login and company tables have loaded.
-                rts = true;
+                completed = true;
             }
             catch (Exception exp)
             {
@@ -502,7 +502,7 @@ namespace DorveRel.Models
                 Application.Current.Shutdown();
             }
 
-            return rts;
+            return completed;
         }
 
         /// <summary>
@@ -632,7 +632,7 @@ namespace DorveRel.Models
         /// </summary>
         public static async Task<bool> Get_ServerDetails()
         {
-            bool chk = false;
+            bool found = false;
             AppLoginSer.appLoginSer1SoapClient api = new AppLoginSer.appLoginSer1SoapClient(AppLoginSer.appLoginSer1SoapClient.EndpointConfiguration.appLoginSer1Soap);
             DataSet ds = await api.Get_ServerDetailsAsync(CuInfo.licNo.ToString(), CompId);
             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -673,12 +673,12 @@ namespace DorveRel.Models
                         ServInfo.dType = dr["dType"].ToString() ?? string.Empty;
                         // Ends with a slash so a file name can be appended directly.
                         ServInfo.fullPath = $"https://{ServInfo.ftpHost}/{ServInfo.imgUpload}/";
-                        chk = true;
+                        found = true;
                         break;
                     }
                 }
             }
-            return chk;
+            return found;
         }
 
         /// <summary>
@@ -1064,25 +1064,25 @@ namespace DorveRel.Models
                 // Takes the second-to-last piece, because the last one is either the frame still
                 // arriving or the empty tail after a final separator. With fewer than two pieces
                 // the index is -1, the call throws, and the buffer is kept.
-                string data1 = data[data.Length - 2];
+                string reading = data[data.Length - 2];
                 // A reading with a "kg" unit keeps only the text before the first space, so
                 // "12.250 kg" gives 12.25.
-                if (data1.ToLower().Contains("kg"))
+                if (reading.ToLower().Contains("kg"))
                 {
-                    data1 = data1.Split(' ')[0];
+                    reading = reading.Split(' ')[0];
                 }
                 else
                 {
                     //Max 3 Deciaial e.g. 0.01225' mean= 12.25 kg = twelve Kg 25 gm
-                    data1 = data1.Substring(0, Math.Min(data1.Length, 6));
+                    reading = reading.Substring(0, Math.Min(reading.Length, 6));
                 }
 
                 // A value without a decimal point is read as grams, so "012250" becomes 12250 /
                 // 1000 = 12.25. A value with a point is already in kilograms and is only rounded
                 // to 3 places.
-                if (double.TryParse(data1, out double nQty))
+                if (double.TryParse(reading, out double nQty))
                 {
-                    if (data1.Contains("."))
+                    if (reading.Contains("."))
                     {
                         qty = Math.Round(nQty, 3);
                     }
@@ -1106,7 +1106,7 @@ namespace DorveRel.Models
         /// Same parsing as GetQtyFromComPort, but on the string passed in. It leaves
         /// receivedComData alone and returns 0 on any error without a message.
         /// </summary>
-        public static double lIVEGetQtyFromComPort(string rawData)
+        public static double LiveGetQtyFromComPort(string rawData)
         {
             double qty = 0;
             try
@@ -1121,20 +1121,20 @@ namespace DorveRel.Models
                     data = rawData.Split(Environment.NewLine);
                 }
 
-                string data1 = data[data.Length - 2];
-                if (data1.ToLower().Contains("kg"))
+                string reading = data[data.Length - 2];
+                if (reading.ToLower().Contains("kg"))
                 {
-                    data1 = data1.Split(' ')[0];
+                    reading = reading.Split(' ')[0];
                 }
                 else
                 {
                     //Max 3 Deciaial e.g. 0.01225' mean= 12.25 kg = twelve Kg 25 gm
-                    data1 = data1.Substring(0, Math.Min(data1.Length, 6));
+                    reading = reading.Substring(0, Math.Min(reading.Length, 6));
                 }
 
-                if (double.TryParse(data1, out double nQty))
+                if (double.TryParse(reading, out double nQty))
                 {
-                    if (data1.Contains("."))
+                    if (reading.Contains("."))
                     {
                         qty = Math.Round(nQty, 3);
                     }
@@ -1346,7 +1346,7 @@ namespace DorveRel.Models
 
         public static string Get_SmsTemplate(int id)
         {
-            string smtr = string.Empty;
+            string template = string.Empty;
             try
             {
                 using (OleDbConnection conn = new OleDbConnection(connectionString))
@@ -1361,7 +1361,7 @@ namespace DorveRel.Models
                             DataRow dr = dt.Rows[0];
                             // Head, item and foot are joined with ";;;;" for callers to split. The
                             // result is "" when no row matches or on any error.
-                            smtr = $"{dr["smsHead"]};;;;{dr["smsItem"]};;;;{dr["smsFoot"]}";
+                            template = $"{dr["smsHead"]};;;;{dr["smsItem"]};;;;{dr["smsFoot"]}";
                         }
                     }
                 }
@@ -1369,7 +1369,7 @@ namespace DorveRel.Models
             catch (Exception)
             {
             }
-            return smtr;
+            return template;
         }
 
         public static void SendWhatsAppMessage(string mobileno, string sms, string filename)
