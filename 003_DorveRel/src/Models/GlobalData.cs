@@ -1253,8 +1253,7 @@ namespace DorveRel.Models
         /// </summary>
         public static string AmountinWords(double curAmount)
         {
-            string[] Words = new string[] { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen", "Twenty" };
-            Words = new string[100];
+            string[] Words = new string[100];
             for (int i = 0; i <= 19; i++)
             {
                 Words[i] = (new string[] { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" })[i];
