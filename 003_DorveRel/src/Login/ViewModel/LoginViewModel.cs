@@ -128,9 +128,9 @@ namespace DorveRel.Login.ViewModel
                 Upbtnvisibility = Visibility.Visible;
                 Boxesvisibility = Visibility.Visible;
 
-                DataRow[] drarr = GlobalData.loginDt.Select("isactivated='Y'", "name DESC");
+                DataRow[] activeLogins = GlobalData.loginDt.Select("isactivated='Y'", "name DESC");
                 int i = 0;
-                foreach (DataRow row in drarr)
+                foreach (DataRow row in activeLogins)
                 {
                     i++;
                     // Set textbox / avatar
@@ -355,8 +355,8 @@ namespace DorveRel.Login.ViewModel
                 }
             }
         }
-        private Visibility upbtnvisiblity = Visibility.Collapsed;
-        private Visibility boxesvisiblity = Visibility.Collapsed;
+        private Visibility upBtnVisibility = Visibility.Collapsed;
+        private Visibility boxesVisibility = Visibility.Collapsed;
 
         private ImageSource img1;
         private ImageSource img2;
@@ -377,14 +377,14 @@ namespace DorveRel.Login.ViewModel
         private string status;
 
         // Track whether the user has changed from sign-in options
-        private Visibility changedBackToggle = Visibility.Collapsed;
+        private Visibility changedToggleVisibility = Visibility.Collapsed;
 
         public Visibility ChangedToggleVisibility
         {
-            get => changedBackToggle;
+            get => changedToggleVisibility;
             set
             {
-                changedBackToggle = value;
+                changedToggleVisibility = value;
                 OnPropertyChanged();
             }
         }
@@ -495,19 +495,19 @@ namespace DorveRel.Login.ViewModel
         // Visibility for user controls
         public Visibility Upbtnvisibility
         {
-            get => upbtnvisiblity;
+            get => upBtnVisibility;
             set
             {
-                upbtnvisiblity = value;
+                upBtnVisibility = value;
                 OnPropertyChanged();
             }
         }
         public Visibility Boxesvisibility
         {
-            get => boxesvisiblity;
+            get => boxesVisibility;
             set
             {
-                boxesvisiblity = value;
+                boxesVisibility = value;
                 OnPropertyChanged();
             }
         }
