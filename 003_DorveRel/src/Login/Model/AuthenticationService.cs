@@ -66,7 +66,7 @@ namespace DorveRel.Login.Model
                     App.CurrentUserPowers = UserPowersService.GetUserPower(userId, true, GlobalData.connectionStringLogin);
 
                     // 5) Check single-company logic
-                    int isSingleCompany = 0;
+                    int companyCount = 0;
                     string filter = "type='ZZZZZ' ";
                     if (App.CurrentUserPowers.UserForSingleCompany != "0")
                     {
@@ -76,13 +76,13 @@ namespace DorveRel.Login.Model
                     DataRow[] drComp = GlobalData.compDt.Select(filter, "id");
                     foreach (DataRow rowComp in drComp)
                     {
-                        isSingleCompany++;
+                        companyCount++;
                         GlobalData.CompId = rowComp["id"].ToString() ?? string.Empty;
                         GlobalData.CompBranch = rowComp["shname"].ToString() ?? string.Empty;
                     }
 
                     // 6) If only one company is found, finalize that view
-                    if (isSingleCompany == 1)
+                    if (companyCount == 1)
                     {
                         filter = "type='ZZZZZYYYY' and substring(id,1,1)='" + GlobalData.CompId.Substring(0, 1) + "'";
                         if (App.CurrentUserPowers.UserForSingleCompanyYear != "00")
