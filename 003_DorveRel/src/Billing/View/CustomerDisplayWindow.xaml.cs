@@ -65,11 +65,11 @@ namespace DorveRel.Billing.View
             _imagePaths.Clear();
 
             // 1. Load from the local slideshow folder
-            string desktopPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MySlideshow");
-            if (Directory.Exists(desktopPath))
+            string slideshowFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MySlideshow");
+            if (Directory.Exists(slideshowFolder))
             {
                 // The search includes subfolders, and only .jpg and .png names pass the filter.
-                var localImages = Directory.GetFiles(desktopPath, "*.*", SearchOption.AllDirectories)
+                var localImages = Directory.GetFiles(slideshowFolder, "*.*", SearchOption.AllDirectories)
                                            .Where(s => s.EndsWith(".jpg", StringComparison.OrdinalIgnoreCase) || s.EndsWith(".png", StringComparison.OrdinalIgnoreCase));
                 _imagePaths.AddRange(localImages);
             }

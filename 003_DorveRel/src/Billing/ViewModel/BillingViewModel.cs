@@ -1410,10 +1410,10 @@ namespace DorveRel.Billing.ViewModel
         {
             // Negative readings show as 0. "0.###" keeps at most three decimals and drops trailing
             // zeros: 1.25 gives "1.25", 2.000 gives "2", and 0.35849 gives "0.358".
-            decimal w = LiveWeight > 0 ? LiveWeight : 0;
+            decimal weight = LiveWeight > 0 ? LiveWeight : 0;
 
             // ✅ Format weight with max 3 decimal places (e.g. 0.358) instead of long decimal garbage
-            QuantityInPopup = w.ToString("0.###");
+            QuantityInPopup = weight.ToString("0.###");
 
             // Notify the UI binding that total price is changing too
             OnPropertyChanged(nameof(TotalPriceInPopup));
@@ -2034,7 +2034,7 @@ namespace DorveRel.Billing.ViewModel
 
             // 1. Initial starting Y coordinate and gap settings
             double currentY = 50.0;
-            double odd_x = 2.0;
+            double textLeft = 2.0;
             double gap = 15.0; // Spacing between each row
 
             // 2. Loop 10 times to generate alternating text lines
@@ -2087,7 +2087,7 @@ namespace DorveRel.Billing.ViewModel
                     Background = Brushes.LightCyan // Shared background across all lines
                 };
 
-                FixedPage.SetLeft(text, odd_x);
+                FixedPage.SetLeft(text, textLeft);
                 FixedPage.SetTop(text, currentY + gap);
 
                 page.Children.Add(text);
