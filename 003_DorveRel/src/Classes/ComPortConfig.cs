@@ -21,15 +21,15 @@ namespace DorveRel.Classes
         /// <returns>A tuple containing the port name and baud rate.</returns>
         public static (string PortName, int BaudRate) LoadSettings()
         {
-            string defaultPortName = "COM1";
-            int defaultBaudRate = 9600;
+            string portName = "COM1";
+            int baudRate = 9600;
 
             // The file's existence is what turns the scale on: no file means the scale is off and
             // COM1 at 9600 is returned.
             if (!File.Exists(ConfigFileName))
             {
                 IsScaleEnabled = false;
-                return (defaultPortName, defaultBaudRate);
+                return (portName, baudRate);
             }
             // Set before reading, so the scale stays enabled even if reading fails and defaults
             // are returned.
@@ -40,26 +40,26 @@ namespace DorveRel.Classes
 
                 // Line 1: PortName, Line 2: BaudRate
                 if (lines.Length >= 1)
-                    defaultPortName = lines[0].Trim();
+                    portName = lines[0].Trim();
 
                 // A missing or non-numeric second line keeps 9600. The first line is used as read,
                 // even when it is blank.
                 if (lines.Length >= 2 && int.TryParse(lines[1].Trim(), out int baud))
-                    defaultBaudRate = baud;
+                    baudRate = baud;
             }
             catch (FileNotFoundException ex)
             {
                 // Reached only if the file disappears between the existence check and the read.
                 // The defaults are then written back.
                 MessageBox.Show("Configuration file COMPORTS.txt not found. Using defaults.");
-                SaveDefaultSettings(defaultPortName, defaultBaudRate);
+                SaveDefaultSettings(portName, baudRate);
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Error reading COM port settings: " + ex.Message);
             }
 
-            return (defaultPortName, defaultBaudRate);
+            return (portName, baudRate);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace DorveRel.Classes
         private const int UpdateIntervalMs = 100;
         private string _comPortName;
         private int _baudRate;
-        private Stopwatch _updateTimer = new Stopwatch();
+        private Stopwatch _updateStopwatch = new Stopwatch();
         public event EventHandler<double> WeightReceived;
         /// <summary>
         /// Accumulates everything received, so the parser always sees the latest frames at the end
@@ -41,7 +41,7 @@ namespace DorveRel.Classes
             // When the scale is disabled no port is opened and WeightReceived never fires.
             if (ComPortConfig.IsScaleEnabled)
             {
-                _updateTimer.Start();
+                _updateStopwatch.Start();
                 InitializeSerialPort();
             }
 
